@@ -16,7 +16,7 @@ public class CameraSmoothRotation : MonoBehaviour
     void Start()
     {
         //get the initial local rotation of the player camera
-        newRotation = playerCamera.localRotation;
+        newRotation = playerCamera ? playerCamera.localRotation : Quaternion.Euler(0, 0, 0);
     }
 
     void Update()
@@ -27,10 +27,11 @@ public class CameraSmoothRotation : MonoBehaviour
             return;
         }
         rotationY = CnControls.CnInputManager.GetAxis("Mouse X") * rotationSpeed;
-        rotationX = CnControls.CnInputManager.GetAxis("Mouse Y") * rotationSpeed;
+        float pitch = System.Math.Clamp(rotationX + CnControls.CnInputManager.GetAxis("Mouse Y") * rotationSpeed, -90, 90);
         // Input accumulates into the target every frame; pitch is negated so upward input tilts
         // the camera up.
-        newRotation *= Quaternion.Euler(-rotationX, rotationY, 0);
+        newRotation = Quaternion.Euler(0, rotationY, 0) * newRotation * Quaternion.Euler(rotationX - pitch, 0, 0);
+        rotationX = pitch;
 
         // At 0.01 or below the camera stops following while input keeps accumulating; at 1 it
         // snaps straight to the target.

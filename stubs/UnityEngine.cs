@@ -24,17 +24,7 @@ public class MonoBehaviour
 {
     public string name;
     public MonoBehaviour gameObject => this;
-    public void SendMessage(string method)
-    {
-        try
-        {
-            GetType().GetTypeInfo().GetDeclaredMethod(method).Invoke(this, null);
-        }
-        catch (TargetInvocationException e)
-        {
-            Debug.Log(e.InnerException.Message);
-        }
-    }
+    public void SendMessage(string method) => GetType().GetTypeInfo().GetDeclaredMethod(method).Invoke(this, null);
 }
 
 public static class Debug
